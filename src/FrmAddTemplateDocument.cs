@@ -176,7 +176,7 @@ namespace BriviRia
 
                 byte[] PDFFileByte = File.ReadAllBytes(DocumentSourceFileName);
                 MemoryStream PDFMemoryStream = new MemoryStream(PDFFileByte);
-                var SourceDocument = PdfDocument.Load(PDFMemoryStream);
+                var SourceDocument = PdfiumViewer.PdfDocument.Load(PDFMemoryStream);
                 pdfSourceView.Document = SourceDocument;
 
                 IPdfDocument dappGridPDFDocument = pdfSourceView.Document;

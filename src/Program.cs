@@ -10,7 +10,6 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using CustomAlertBox;
 using BriviRia.Model;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.NetworkInformation;
@@ -377,7 +376,7 @@ namespace BriviRia
         }
         public static void CustomAlert(string AlertMessage, CustomAlertBox.enmType AlertType)
         {
-            CustomAlertBox.CustomAlertBox objCustomAlert = new CustomAlertBox.CustomAlertBox();
+            CustomAlertBox objCustomAlert = new CustomAlertBox();
             objCustomAlert.showCustomAlert(AlertMessage, AlertType);
         }
 

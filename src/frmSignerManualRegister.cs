@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using BriviRia.Service;
 using BriviRia.Model;
-using BriviRia.Helpers;
 using Newtonsoft.Json;
 
 namespace BriviRia

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace BriviRia
+{
+    public class FrmSignerSingleDocument : Form
+    {
+    }
+}
