@@ -79,7 +79,7 @@ namespace PelnoLix
             var requestPath = string.Format("{0}", Url.requesturl);
             var request = new RestRequest(requestPath, Method.POST);
             request.AddHeader("Content-Type", "application/x-www-form-urlencoded");
-            request.AddParameter("apiname", APIName.getclientcertificate);
+            request.AddParameter("apiname", APIName.getclientdetails);
             request.AddParameter("secretekey", "YOUR-SECRET-KEY");
             request.AddParameter("clientsoftwarekey", ClientSoftwareKey);
 

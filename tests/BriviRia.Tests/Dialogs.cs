@@ -12,11 +12,12 @@ namespace BriviRia.Tests
 {
     /// <summary>
     /// Runs form code on the test's thread: message boxes are closed and their texts returned, and
-    /// the message loop is pumped for the handlers that await.
+    /// the message loop is pumped for the handlers that await, until until() holds and that many
+    /// messages were shown.
     /// </summary>
     static class Dialogs
     {
-        public static List<string> Capture(Action action, Func<bool> until = null)
+        public static List<string> Capture(Action action, Func<bool> until = null, int messages = 0)
         {
             if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -35,7 +36,7 @@ namespace BriviRia.Tests
             {
                 action();
                 DateTime end = DateTime.Now.AddSeconds(60);
-                while (until != null && !until() && DateTime.Now < end)
+                while ((until != null && !until() || texts.Count < messages) && DateTime.Now < end)
                 {
                     Application.DoEvents();
                     Thread.Sleep(20);
