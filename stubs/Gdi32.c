@@ -1,7 +1,7 @@
 /* Stand-in for Windows' Gdi32.dll under Mono: only CreateRoundRectRgn, which the forms call to
  * round their panels and buttons. It returns a GDI+ region of the whole rectangle (the corners
  * stay square): libgdiplus's GdipCreateRegionHrgn, behind Region.FromHrgn, takes a GDI+ region
- * as the HRGN. Built by the build as Gdi32.dll.so beside BriviRia.exe. */
+ * as the HRGN. Built by the build as libGdi32.so beside BriviRia.exe. */
 #include <dlfcn.h>
 
 typedef struct { float X, Y, Width, Height; } GpRectF;
