@@ -162,7 +162,7 @@ namespace BriviRia
 
                 DataRow dr;
 
-                string DocumentImageDirectory = AppDomain.CurrentDomain.BaseDirectory + "\\UnsignedImage";
+                string DocumentImageDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UnsignedImage");
                 // Images from the previous PDF are removed first, so no file from an earlier
                 // document remains beside the new ones.
                 if (Directory.Exists(DocumentImageDirectory))
@@ -297,6 +297,9 @@ namespace BriviRia
             pictureBoxSignerTemplateDocumentDisplay.Dock = DockStyle.None;
             pictureBoxSignerTemplateDocumentDisplay.Width = DocumentImageList[pageno].DocumentWidth;
             pictureBoxSignerTemplateDocumentDisplay.Height = DocumentImageList[pageno].DocumentHeight;
+            // Mono loads an ImageLocation asynchronously unless WaitOnLoad is set, and the second
+            // pass of a button click then throws while the first load is still running.
+            pictureBoxSignerTemplateDocumentDisplay.WaitOnLoad = true;
             pictureBoxSignerTemplateDocumentDisplay.ImageLocation = DocumentImageList[pageno].DocumentPath;
         }
 
@@ -338,9 +341,10 @@ namespace BriviRia
             if (IsMouseDown == true)
             {
                 SignPositionLocationX1Y1 = e.Location;
-                // Repaints the form, and the picture box's Paint handler draws the rectangle as it
-                // grows.
-                this.Refresh();
+                // Repaints the picture box, whose Paint handler draws the rectangle as it grows.
+                // (Mono's Form.Refresh repaints only the form's direct children, not the nested
+                // picture box.)
+                pictureBoxSignerTemplateDocumentDisplay.Refresh();
             }
         }
 

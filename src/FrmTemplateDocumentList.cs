@@ -69,10 +69,12 @@ namespace BriviRia
 
                 // Clearing first keeps a reload from appending a second copy of every template.
                 dgvSignerMultipleDocumentDetails.Rows.Clear();
-                // Non-'Static' rows get blank lower-left X and Y, and their width and height come
-                // from the dynamic columns. The grid columns are filled from these aliases.
+                // Non-'Static' rows get blank lower-left X and Y (NULL: the reader types each column
+                // by its first row, and '' does not fit a number column), and their width and
+                // height come from the dynamic columns. The grid columns are filled from these
+                // aliases.
                 // STM_PagesNos is selected but not placed in any cell.
-                string Temp_Qry = "SELECT STM_Id as templateid,STM_Name AS templatename,STM_PositionType as templatepositiontype ,STM_Pages as templatepage,STM_PagesNos As templatepagenos,STM_Keyword As templatekeyword ,(CASE WHEN STM_PositionType = 'Static' THEN STM_LowerLeftX ELSE '' END) as templatelowerleftx ,(CASE WHEN STM_PositionType = 'Static' THEN STM_LowerLeftY ELSE '' END) As templatelowerlefty ,(CASE WHEN STM_PositionType = 'Static' THEN STM_Width ELSE STM_DynamicWidth END) as templatewidth ,(CASE WHEN STM_PositionType = 'Static' THEN STM_Height ELSE STM_DynamicHeight END)  AS templateheight FROM PS_STM";
+                string Temp_Qry = "SELECT STM_Id as templateid,STM_Name AS templatename,STM_PositionType as templatepositiontype ,STM_Pages as templatepage,STM_PagesNos As templatepagenos,STM_Keyword As templatekeyword ,(CASE WHEN STM_PositionType = 'Static' THEN STM_LowerLeftX ELSE NULL END) as templatelowerleftx ,(CASE WHEN STM_PositionType = 'Static' THEN STM_LowerLeftY ELSE NULL END) As templatelowerlefty ,(CASE WHEN STM_PositionType = 'Static' THEN STM_Width ELSE STM_DynamicWidth END) as templatewidth ,(CASE WHEN STM_PositionType = 'Static' THEN STM_Height ELSE STM_DynamicHeight END)  AS templateheight FROM PS_STM";
 
                 DataTable dt_Temp = Program.fnReturnDt(Temp_Qry);
                 foreach (DataRow dr in dt_Temp.Rows)
@@ -140,6 +142,7 @@ namespace BriviRia
                         string delQry = "DELETE FROM PS_STM Where STM_Id =" + DelId + "";
                         DataTable dt_del = Program.fnReturnDt(delQry);
                         MessageBox.Show("Delete SuccessFully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        getTemplateList();
                     }
                     // The pointer is still over the delete column after the dialog closes, so the
                     // hand cursor is restored whether or not the user confirmed.

@@ -11,12 +11,12 @@ using Xunit;
 namespace BriviRia.Tests
 {
     /// <summary>
-    /// Runs form code on the test's thread: message boxes are closed and their texts returned, and
-    /// the message loop is pumped for the handlers that await.
+    /// Runs form code on the test's thread: message boxes are closed (or answered with the given
+    /// result) and their texts returned, and the message loop is pumped for the handlers that await.
     /// </summary>
     static class Dialogs
     {
-        public static List<string> Capture(Action action, Func<bool> until = null)
+        public static List<string> Capture(Action action, Func<bool> until = null, DialogResult answer = DialogResult.None)
         {
             if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -27,7 +27,10 @@ namespace BriviRia.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Close();
+                    if (answer == DialogResult.None)
+                        box.Close();
+                    else
+                        box.DialogResult = answer;
                 }
             };
             timer.Start();
