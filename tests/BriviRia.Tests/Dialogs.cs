@@ -11,13 +11,14 @@ using Xunit;
 namespace BriviRia.Tests
 {
     /// <summary>
-    /// Runs form code on the test's thread: message boxes are closed and their texts returned, and
-    /// the message loop is pumped for the handlers that await, until until() holds and that many
-    /// messages were shown.
+    /// Runs form code on the test's thread: message boxes are closed (or answered with reply) and
+    /// their texts returned, other dialogs are handed to answer, which closes them, and the message
+    /// loop is pumped for the handlers that await, until until() holds and that many messages were
+    /// shown.
     /// </summary>
     static class Dialogs
     {
-        public static List<string> Capture(Action action, Func<bool> until = null, int messages = 0)
+        public static List<string> Capture(Action action, Func<bool> until = null, int messages = 0, Action<Form> answer = null, DialogResult reply = DialogResult.None)
         {
             if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -28,8 +29,13 @@ namespace BriviRia.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Close();
+                    if (reply == DialogResult.None)
+                        box.Close();
+                    else
+                        box.DialogResult = reply;
                 }
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => answer != null && f.Modal && f.Visible && f.GetType().Name != "MessageBoxForm").ToList())
+                    answer(dialog);
             };
             timer.Start();
             try
