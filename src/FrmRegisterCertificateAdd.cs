@@ -105,11 +105,11 @@ namespace BriviRia
             JaltalixPDFSign.JaltalixPDFSignClient s = new JaltalixPDFSign.JaltalixPDFSignClient();
             InstallSignStatusObject status = s.InstallPFXCertificate(pfxPath, password);
 
-            // On failure this returns a new, empty details object, never null.
+            // On failure this returns null, so Save stores nothing.
             if (!status.InstallStatus)
             {
                 MessageBox.Show(status.InstallError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return encryptDetails;
+                return null;
             }
 
             // The copy keeps the chosen file's name, which is the same name Save writes to
