@@ -21,9 +21,9 @@ namespace BriviRia
 
         protected override void OnAfterUninstall(IDictionary savedState)
         {
-            // The value comes from the custom action's install parameters; Path.Combine below
-            // throws if it is null.
-            string targetDir = Context.Parameters["targetdir"];
+            // The value comes from the custom action's install parameters. Mono's installutil
+            // gives no context, so there the target is the folder of the installed assembly.
+            string targetDir = Context?.Parameters["targetdir"] ?? Path.GetDirectoryName(GetType().Assembly.Location);
 
             string databasePath = Path.Combine(targetDir, "Database");
             string certificatePath = Path.Combine(targetDir, "certificate");

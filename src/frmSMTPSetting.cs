@@ -74,8 +74,9 @@ namespace BriviRia
                         txtSMTPSettingUserName.Text = Convert.ToString(recent["username"]);
                         txtSMTPSettingPassword.Text = Program.ConvertToDecrypt(Convert.ToString(recent["password"]));
                         // Needs the host list bound first, which Load does by calling
-                        // GetHostNameList before this.
-                        cboSMTPHostName.SelectedValue = Convert.ToInt32(recent["hostid"]);
+                        // GetHostNameList before this. The value keeps the list's type (Int64):
+                        // Mono matches it with Equals, so an Int32 would select nothing.
+                        cboSMTPHostName.SelectedValue = recent["hostid"];
                     }
                 }
                 else
@@ -165,7 +166,7 @@ namespace BriviRia
         {
             txtSMTPSettingPassword.Text = string.Empty;
             txtSMTPSettingUserName.Text = string.Empty;
-            cboSMTPHostName.SelectedValue = 0;
+            cboSMTPHostName.SelectedValue = 0L;
             if (SMTPSettingId > 0)
             {
                 String qry = "DELETE FROM PS_ECS Where ECS_Id =" + SMTPSettingId + "" ?? "";
