@@ -218,15 +218,23 @@ namespace BriviRia
 
         private void getTemplateList()
         {
+            getTemplateList(this.cboMultipleDocumentTemplateList);
+        }
+
+        /// <summary>
+        /// Fills a template list; the single-document screen uses it too.
+        /// </summary>
+        internal static void getTemplateList(ComboBox cboTemplateList)
+        {
             try
             {
                 // The placeholder with id 0 comes first, so a freshly loaded list has no real
                 // template chosen. The Sign handler rejects id 0.
                 string query = "SELECT 0 as templateid,'-- Select any one template --' as templatename UNION ALL SELECT STM_Id as templateid,STM_Name As templatename FROM PS_STM";
                 DataTable dt = Program.fnReturnDt(query);
-                this.cboMultipleDocumentTemplateList.ValueMember = "templateid";
-                this.cboMultipleDocumentTemplateList.DisplayMember = "templatename";
-                this.cboMultipleDocumentTemplateList.DataSource = dt;
+                cboTemplateList.ValueMember = "templateid";
+                cboTemplateList.DisplayMember = "templatename";
+                cboTemplateList.DataSource = dt;
 
             }
             catch (Exception ex)
@@ -250,12 +258,21 @@ namespace BriviRia
             {
                 CertificateType = Convert.ToString(rbtnSignerSingleCertificateUSB.Tag);
             }
+            GetCertificateList(this.cboSignerCertificateList, CertificateType);
+        }
+
+        /// <summary>
+        /// Fills a certificate list with the linked certificates of one type; the single-document
+        /// screen uses it too.
+        /// </summary>
+        internal static void GetCertificateList(ComboBox cboSignerCertificateList, string CertificateType)
+        {
             // Only certificates of the chosen type with status 'Link' are listed.
             string query = "SELECT SIM_Id AS CertificateId,SIM_CertificateName AS CertificateName FROM PS_SIM Where SIM_Status = 'Link' AND SIM_Type ='" + EscapeSqlValue(CertificateType) + "'";
             DataTable dt = Program.fnReturnDt(query);
-            this.cboSignerCertificateList.ValueMember = "CertificateId";
-            this.cboSignerCertificateList.DisplayMember = "CertificateName";
-            this.cboSignerCertificateList.DataSource = dt;
+            cboSignerCertificateList.ValueMember = "CertificateId";
+            cboSignerCertificateList.DisplayMember = "CertificateName";
+            cboSignerCertificateList.DataSource = dt;
             // A lone certificate is preselected. Otherwise nothing is selected, and the Sign
             // handler refuses SelectedIndex -1.
             if (dt.Rows.Count == 1)
@@ -582,16 +599,11 @@ namespace BriviRia
                 if (isproceed)
                 {
                     int CertificateId = Convert.ToInt32(cboSignerCertificateList.SelectedValue);
-                    string cerificatequery = "SELECT SIM_CertificateName AS certificatename,SIM_SerialNumber as serialnumber,SIM_CertificatePath AS certificatepath FROM PS_SIM Where SIM_Id = " + CertificateId + " AND SIM_Type = '" + EscapeSqlValue(certificatetype) + "'";
-                    DataTable cerificatequery_dt = Program.fnReturnDt(cerificatequery);
-                    // When no row matches, the name, file and serial stay empty.
-                    foreach (DataRow dr in cerificatequery_dt.Rows)
-                    {
-                        CertificateName = Convert.ToString(dr["certificatename"]);
-                        CertificateFileName = Convert.ToString(dr["certificatepath"]);
-                        CertificateSerialNumber = Convert.ToString(dr["serialnumber"]);
-
-                    }
+                    int TemplateId = Convert.ToInt32(cboMultipleDocumentTemplateList.SelectedValue);
+                    PDFSignDetailsObject signdetails = GetPDFSignDetails(CertificateId, certificatetype, TemplateId);
+                    CertificateName = signdetails.PDFCertificateName;
+                    CertificateFileName = signdetails.PDFCertificateFileName;
+                    CertificateSerialNumber = signdetails.PDFCertificateSerialNumber;
                     // A PFX certificate needs a stored file name. A token certificate is found by
                     // its serial number and needs none.
                     if (rbtnSignerSingleCertificatePFX.Checked)
@@ -603,35 +615,16 @@ namespace BriviRia
                         }
                     }
 
-                    string signtype = string.Empty;
-                    string signpages = string.Empty;
-                    string signPagesNo = string.Empty;
-                    string signKeyword = string.Empty;
-                    int signLowerLeftX = 0;
-                    int signLowerLeftY = 0;
-                    int signWidth = 0;
-                    int signHeight = 0;
-                    int signDynamicWidth = 0;
-                    int signDynamicHeight = 0;
-                    int TemplateId = Convert.ToInt32(cboMultipleDocumentTemplateList.SelectedValue);
-
-                    string templatequery = "SELECT STM_PositionType AS positiontype,STM_Pages AS pages,STM_PagesNos as pagesno ,STM_Keyword as keyword,STM_LowerLeftX as lowerleftx,STM_LowerLeftY as lowerlefty,STM_Width as width ,STM_Height as height,STM_DynamicWidth as dynamicwidth,STM_DynamicHeight as dynamicheight FROM PS_STM Where STM_Id = " + TemplateId + ";";
-                    DataTable templatequery_dt = Program.fnReturnDt(templatequery);
-                    // When the template row is missing, every setting stays empty or zero. A
-                    // position type other than "Static" or "Dynamic" yields no positions.
-                    foreach (DataRow dr in templatequery_dt.Rows)
-                    {
-                        signtype = Convert.ToString(dr["positiontype"]);
-                        signpages = Convert.ToString(dr["pages"]);
-                        signPagesNo = Convert.ToString(dr["pagesno"]);
-                        signKeyword = Convert.ToString(dr["keyword"]);
-                        signLowerLeftX = Convert.ToInt32(dr["lowerleftx"]);
-                        signLowerLeftY = Convert.ToInt32(dr["lowerlefty"]);
-                        signWidth = Convert.ToInt32(dr["width"]);
-                        signHeight = Convert.ToInt32(dr["height"]);
-                        signDynamicWidth = Convert.ToInt32(dr["dynamicwidth"]);
-                        signDynamicHeight = Convert.ToInt32(dr["dynamicheight"]);
-                    }
+                    string signtype = signdetails.PDFSignPositionType;
+                    string signpages = signdetails.PDFPages;
+                    string signPagesNo = signdetails.PDFPagesNos;
+                    string signKeyword = signdetails.PDFKeyword;
+                    int signLowerLeftX = signdetails.PDFLowerLeftX;
+                    int signLowerLeftY = signdetails.PDFLowerLeftY;
+                    int signWidth = signdetails.PDFWidth;
+                    int signHeight = signdetails.PDFHeight;
+                    int signDynamicWidth = signdetails.PDFDynamicWidth;
+                    int signDynamicHeight = signdetails.PDFDynamicHeight;
 
 
                     int indxMultipleDocument = 1;
@@ -700,6 +693,45 @@ namespace BriviRia
         }
 
         /// <summary>
+        /// Reads the certificate and the template that a signing uses; the single-document screen
+        /// uses it too.
+        /// </summary>
+        internal static PDFSignDetailsObject GetPDFSignDetails(int CertificateId, string certificatetype, int TemplateId)
+        {
+            PDFSignDetailsObject pdfsign = new PDFSignDetailsObject();
+            pdfsign.PDFCertificateType = certificatetype;
+            string cerificatequery = "SELECT SIM_CertificateName AS certificatename,SIM_SerialNumber as serialnumber,SIM_CertificatePath AS certificatepath FROM PS_SIM Where SIM_Id = " + CertificateId + " AND SIM_Type = '" + EscapeSqlValue(certificatetype) + "'";
+            DataTable cerificatequery_dt = Program.fnReturnDt(cerificatequery);
+            // When no row matches, the name, file and serial stay empty.
+            foreach (DataRow dr in cerificatequery_dt.Rows)
+            {
+                pdfsign.PDFCertificateName = Convert.ToString(dr["certificatename"]);
+                pdfsign.PDFCertificateFileName = Convert.ToString(dr["certificatepath"]);
+                pdfsign.PDFCertificateSerialNumber = Convert.ToString(dr["serialnumber"]);
+
+            }
+
+            string templatequery = "SELECT STM_PositionType AS positiontype,STM_Pages AS pages,STM_PagesNos as pagesno ,STM_Keyword as keyword,STM_LowerLeftX as lowerleftx,STM_LowerLeftY as lowerlefty,STM_Width as width ,STM_Height as height,STM_DynamicWidth as dynamicwidth,STM_DynamicHeight as dynamicheight FROM PS_STM Where STM_Id = " + TemplateId + ";";
+            DataTable templatequery_dt = Program.fnReturnDt(templatequery);
+            // When the template row is missing, every setting stays empty or zero. A
+            // position type other than "Static" or "Dynamic" yields no positions.
+            foreach (DataRow dr in templatequery_dt.Rows)
+            {
+                pdfsign.PDFSignPositionType = Convert.ToString(dr["positiontype"]);
+                pdfsign.PDFPages = Convert.ToString(dr["pages"]);
+                pdfsign.PDFPagesNos = Convert.ToString(dr["pagesno"]);
+                pdfsign.PDFKeyword = Convert.ToString(dr["keyword"]);
+                pdfsign.PDFLowerLeftX = Convert.ToInt32(dr["lowerleftx"]);
+                pdfsign.PDFLowerLeftY = Convert.ToInt32(dr["lowerlefty"]);
+                pdfsign.PDFWidth = Convert.ToInt32(dr["width"]);
+                pdfsign.PDFHeight = Convert.ToInt32(dr["height"]);
+                pdfsign.PDFDynamicWidth = Convert.ToInt32(dr["dynamicwidth"]);
+                pdfsign.PDFDynamicHeight = Convert.ToInt32(dr["dynamicheight"]);
+            }
+            return pdfsign;
+        }
+
+        /// <summary>
         /// Signs every item on the UI thread. Each item holds the grid row index captured when Sign
         /// was pressed, and every status update writes to that index. Grid rows must therefore stay
         /// in place while a batch runs.
@@ -737,117 +769,13 @@ namespace BriviRia
             await Task.Delay(100);
             try
             {
-                saveSignedPDFObject savesign = new saveSignedPDFObject();
-                string sourcePDFDocument = pdfsign.PDFSourceFilePath;
-
-                string destinationDirectory = pdfsign.PDFDestinationPath;
-                string destinationPDFDocumentPath = string.Empty;
-                string OriginsourcePDFDocument = sourcePDFDocument;
+                string OriginsourcePDFDocument = pdfsign.PDFSourceFilePath;
                 string SourceFileName = Path.GetFileName(OriginsourcePDFDocument);
-                // Positions are worked out before any signing. An exception here, such as a bad
-                // page list or an unreadable PDF, lands in the catch below and marks the row as
-                // failed.
-                List<PDFSignPositionObject> pdfsignposition = PDFSignPageNoPosition(pdfsign.PDFSignRowIndex);
-
-                PDFSignStatusObject PDFSignStatus = new PDFSignStatusObject();
-                int PageLowerLeftX = 0; int PageLowerLeftY = 0; int PageUpperRightX = 0; int PageUpperRightY = 0;
-                string PagesNos = "";
-                int PageIndex = 1;
-                foreach (PDFSignPositionObject pdfpagesignpostion in pdfsignposition)
-                {
-                    PageLowerLeftX = pdfpagesignpostion.PDFSignLowerLeftX;
-                    PageLowerLeftY = pdfpagesignpostion.PDFSignLowerLeftY;
-                    PageUpperRightX = pdfpagesignpostion.PDFSignUpperRightX;
-                    PageUpperRightY = pdfpagesignpostion.PDFSignUpperRightY;
-                    int SignPageNo = pdfpagesignpostion.PDFPageNo;
-                    if (PageIndex == pdfsignposition.Count)
-                    {
-                        // The last position writes the final "_signed.pdf" name. Each earlier
-                        // position writes an intermediate "_signed<page>.pdf" that the next pass
-                        // reads. Example: positions on pages 1 and 3 of report.pdf produce
-                        // report_signed1.pdf from the original, then report_signed.pdf from
-                        // report_signed1.pdf.
-                        destinationPDFDocumentPath = destinationDirectory + "\\" + SourceFileName.Replace(".pdf", "_signed.pdf");
-                        PagesNos = PagesNos + SignPageNo.ToString();
-                    }
-                    else
-                    {
-                        PagesNos = PagesNos + SignPageNo.ToString() + ",";
-                        destinationPDFDocumentPath = destinationDirectory + "\\" + SourceFileName.Replace(".pdf", "_signed" + SignPageNo + ".pdf");
-                    }
-                    if (File.Exists(destinationPDFDocumentPath)) File.Delete(destinationPDFDocumentPath);
-
-                    JaltalixPDFSignClient PDFSignerClient = new JaltalixPDFSignClient();
-                    // The certificate is looked up by serial number for both types, but only the
-                    // token branch uses the result.
-                    CertificateDetailsObject certificateObj = PDFSignerClient.GetCertificateDetails(pdfsign.PDFCertificateSerialNumber, 0);
-                    // The radio button as it stands when each file is signed picks the signing
-                    // path, not the type stored on the item.
-                    if (rbtnSignerSingleCertificatePFX.Checked)
-                    {
-                        // PFX files are resolved by their stored name inside the "certificate"
-                        // folder next to the executable.
-                        string certificatePath = Path.Combine(Application.StartupPath, "certificate", pdfsign.PDFCertificateFileName);
-                        System.IO.Stream certificatestream = System.IO.File.OpenRead(certificatePath);
-                        PDFSignStatus = PDFSignerClient.SignPdfWithPFXFile(sourcePDFDocument, destinationPDFDocumentPath, certificatestream, PFXPassword, "", "", pdfpagesignpostion);
-                    }
-                    if (rbtnSignerSingleCertificateUSB.Checked)
-                    {
-                        PDFSignStatus = PDFSignerClient.SignPdfFileWithToken(certificateObj.CollectionCertificateId, sourcePDFDocument, destinationPDFDocumentPath, "", "", pdfpagesignpostion);
-                    }
-                    // Only an intermediate input is deleted. The first pass reads the original,
-                    // which is left in place for the archive step below. In the example above,
-                    // report_signed1.pdf is removed once report_signed.pdf has been written.
-                    if (OriginsourcePDFDocument != sourcePDFDocument)
-                    {
-
-                        if (File.Exists(sourcePDFDocument)) File.Delete(sourcePDFDocument);
-                    }
-                    // Chains the passes so the next position signs the file just written, and
-                    // every signature ends up in one document.
-                    sourcePDFDocument = destinationPDFDocumentPath;
-                    PageIndex++;
-                }
-
-
-
-                // PDFSignStatus is overwritten on every pass, so only the last position's result
-                // decides success. With no positions the loop never runs and the destination path
-                // stays empty.
+                // The radio button as it stands when each file is signed picks the signing path,
+                // not the type stored on the item.
+                PDFSignStatusObject PDFSignStatus = PDFSignDocument(pdfsign, rbtnSignerSingleCertificatePFX.Checked, PFXPassword, Convert.ToInt32(cboMultipleDocumentTemplateList.SelectedValue), out string destinationPDFDocumentPath);
                 if (PDFSignStatus.SignStatus)
                 {
-
-                    savesign.PDFFileName = SourceFileName;
-                    savesign.PDFCertType = pdfsign.PDFCertificateType;
-                    savesign.PDFCertName = pdfsign.PDFCertificateName;
-                    savesign.PDFFilePath = destinationPDFDocumentPath;
-                    savesign.PDFDestionationPath = destinationDirectory;
-                    // The original is read here, before it is moved to the archive further down.
-                    // Swapping that order would leave nothing at this path to read.
-                    savesign.OriginalPDFbase64 = Program.ConvertFileToBase64(OriginsourcePDFDocument);
-                    savesign.SignedPDFbase64 = Program.ConvertFileToBase64(destinationPDFDocumentPath);
-
-                    savesign.PDFPositionType = pdfsign.PDFSignPositionType;
-                    savesign.PDFPages = pdfsign.PDFPages;
-                    savesign.PDFPagesNos = PagesNos;
-                    savesign.PDFKeyword = pdfsign.PDFKeyword;
-                    // Only the last position's coordinates are logged, while PagesNos lists every
-                    // page, for example "1,3".
-                    savesign.PDFLowerLeftX = PageLowerLeftX;
-                    savesign.PDFLowerLeftY = PageLowerLeftY;
-                    savesign.PDFUpperRightX = PageUpperRightX;
-                    savesign.PDFUpperRightY = PageUpperRightY;
-                    savesign.PDFStmId = Convert.ToInt32(cboMultipleDocumentTemplateList.SelectedValue);
-                    // The log row is written only when the program runs with a database.
-                    if (Program.RequiredDatabase)
-                    {
-                        // Base64 text never contains a single quote, so the two PDF fields need no
-                        // escaping. SID_UploadDateTime uses datetime(), which SQLite returns in
-                        // UTC; the other two stamps use local time.
-                        string insertQuery = "INSERT INTO PS_SID (SID_FileName,SID_CertificateType,SID_CertificateName ,SID_FilePath,SID_DestionationPath,SID_OriginalPDF,SID_SignedPDF,SID_UploadDateTime,SID_PositionType ,SID_Pages,SID_PagesNos,SID_Keyword,SID_LowerLeftX,SID_LowerLeftY,SID_UpperRightX,SID_UpperRightY,SID_StmId ,SID_SignedDateTime,SID_Status,SID_EntryDateTime,SID_EntryComputerName) " +
-                                              "SELECT '" + EscapeSqlValue(savesign.PDFFileName) + "','" + EscapeSqlValue(savesign.PDFCertType) + "','" + EscapeSqlValue(savesign.PDFCertName) + "' ,'" + EscapeSqlValue(savesign.PDFFilePath) + "','" + EscapeSqlValue(savesign.PDFDestionationPath) + "','" + savesign.OriginalPDFbase64 + "' ,'" + savesign.SignedPDFbase64 + "',datetime(),'" + EscapeSqlValue(savesign.PDFPositionType) + "','" + EscapeSqlValue(savesign.PDFPages) + "' ,'" + EscapeSqlValue(savesign.PDFPagesNos) + "','" + EscapeSqlValue(savesign.PDFKeyword) + "','" + savesign.PDFLowerLeftX + "','" + savesign.PDFLowerLeftY + "' ,'" + savesign.PDFUpperRightX + "','" + savesign.PDFUpperRightY + "'," + savesign.PDFStmId + ",DATETIME('NOW','localtime'),'Sign',DATETIME('NOW','localtime'),'" + Program.GetComputerName() + "'" + "; ";
-                        var dtSignsave = Program.fnReturnDt(insertQuery);
-                    }
                     // This must be set before the call below, which copies the path into the
                     // hidden grid column that View, Share and Bulk Share read.
                     ListPDFSignDetail[CurrentPDFSignIndx].PDFDestinationFilePath = destinationPDFDocumentPath;
@@ -890,17 +818,134 @@ namespace BriviRia
         }
 
         /// <summary>
-        /// Builds one position per page to sign for the item of the given grid row. "Static" uses
+        /// Signs one file at every position its template gives and, with a database, logs it in
+        /// PS_SID; the single-document screen uses it too. Returns the last position's result.
+        /// </summary>
+        internal static PDFSignStatusObject PDFSignDocument(PDFSignDetailsObject pdfsign, bool PFXCertificate, string PFXPassword, int TemplateId, out string destinationPDFDocumentPath)
+        {
+            saveSignedPDFObject savesign = new saveSignedPDFObject();
+            string sourcePDFDocument = pdfsign.PDFSourceFilePath;
+
+            string destinationDirectory = pdfsign.PDFDestinationPath;
+            destinationPDFDocumentPath = string.Empty;
+            string OriginsourcePDFDocument = sourcePDFDocument;
+            string SourceFileName = Path.GetFileName(OriginsourcePDFDocument);
+            // Positions are worked out before any signing. An exception here, such as a bad
+            // page list or an unreadable PDF, reaches the caller, which marks the row as failed.
+            List<PDFSignPositionObject> pdfsignposition = PDFSignPageNoPosition(pdfsign);
+
+            PDFSignStatusObject PDFSignStatus = new PDFSignStatusObject();
+            int PageLowerLeftX = 0; int PageLowerLeftY = 0; int PageUpperRightX = 0; int PageUpperRightY = 0;
+            string PagesNos = "";
+            int PageIndex = 1;
+            foreach (PDFSignPositionObject pdfpagesignpostion in pdfsignposition)
+            {
+                PageLowerLeftX = pdfpagesignpostion.PDFSignLowerLeftX;
+                PageLowerLeftY = pdfpagesignpostion.PDFSignLowerLeftY;
+                PageUpperRightX = pdfpagesignpostion.PDFSignUpperRightX;
+                PageUpperRightY = pdfpagesignpostion.PDFSignUpperRightY;
+                int SignPageNo = pdfpagesignpostion.PDFPageNo;
+                if (PageIndex == pdfsignposition.Count)
+                {
+                    // The last position writes the final "_signed.pdf" name. Each earlier
+                    // position writes an intermediate "_signed<page>.pdf" that the next pass
+                    // reads. Example: positions on pages 1 and 3 of report.pdf produce
+                    // report_signed1.pdf from the original, then report_signed.pdf from
+                    // report_signed1.pdf.
+                    destinationPDFDocumentPath = Path.Combine(destinationDirectory, SourceFileName.Replace(".pdf", "_signed.pdf"));
+                    PagesNos = PagesNos + SignPageNo.ToString();
+                }
+                else
+                {
+                    PagesNos = PagesNos + SignPageNo.ToString() + ",";
+                    destinationPDFDocumentPath = Path.Combine(destinationDirectory, SourceFileName.Replace(".pdf", "_signed" + SignPageNo + ".pdf"));
+                }
+                if (File.Exists(destinationPDFDocumentPath)) File.Delete(destinationPDFDocumentPath);
+
+                JaltalixPDFSignClient PDFSignerClient = new JaltalixPDFSignClient();
+                // The certificate is looked up by serial number for both types, but only the
+                // token branch uses the result.
+                CertificateDetailsObject certificateObj = PDFSignerClient.GetCertificateDetails(pdfsign.PDFCertificateSerialNumber, 0);
+                if (PFXCertificate)
+                {
+                    // PFX files are resolved by their stored name inside the "certificate"
+                    // folder next to the executable.
+                    string certificatePath = Path.Combine(Application.StartupPath, "certificate", pdfsign.PDFCertificateFileName);
+                    System.IO.Stream certificatestream = System.IO.File.OpenRead(certificatePath);
+                    PDFSignStatus = PDFSignerClient.SignPdfWithPFXFile(sourcePDFDocument, destinationPDFDocumentPath, certificatestream, PFXPassword, "", "", pdfpagesignpostion);
+                }
+                else
+                {
+                    PDFSignStatus = PDFSignerClient.SignPdfFileWithToken(certificateObj.CollectionCertificateId, sourcePDFDocument, destinationPDFDocumentPath, "", "", pdfpagesignpostion);
+                }
+                // Only an intermediate input is deleted. The first pass reads the original,
+                // which is left in place for the multiple screen's archive step. In the example above,
+                // report_signed1.pdf is removed once report_signed.pdf has been written.
+                if (OriginsourcePDFDocument != sourcePDFDocument)
+                {
+
+                    if (File.Exists(sourcePDFDocument)) File.Delete(sourcePDFDocument);
+                }
+                // Chains the passes so the next position signs the file just written, and
+                // every signature ends up in one document.
+                sourcePDFDocument = destinationPDFDocumentPath;
+                PageIndex++;
+            }
+
+
+
+            // PDFSignStatus is overwritten on every pass, so only the last position's result
+            // decides success. With no positions the loop never runs and the destination path
+            // stays empty.
+            if (PDFSignStatus.SignStatus)
+            {
+
+                savesign.PDFFileName = SourceFileName;
+                savesign.PDFCertType = pdfsign.PDFCertificateType;
+                savesign.PDFCertName = pdfsign.PDFCertificateName;
+                savesign.PDFFilePath = destinationPDFDocumentPath;
+                savesign.PDFDestionationPath = destinationDirectory;
+                // The original is read here, before the multiple screen moves it to the archive.
+                // Swapping that order would leave nothing at this path to read.
+                savesign.OriginalPDFbase64 = Program.ConvertFileToBase64(OriginsourcePDFDocument);
+                savesign.SignedPDFbase64 = Program.ConvertFileToBase64(destinationPDFDocumentPath);
+
+                savesign.PDFPositionType = pdfsign.PDFSignPositionType;
+                savesign.PDFPages = pdfsign.PDFPages;
+                savesign.PDFPagesNos = PagesNos;
+                savesign.PDFKeyword = pdfsign.PDFKeyword;
+                // Only the last position's coordinates are logged, while PagesNos lists every
+                // page, for example "1,3".
+                savesign.PDFLowerLeftX = PageLowerLeftX;
+                savesign.PDFLowerLeftY = PageLowerLeftY;
+                savesign.PDFUpperRightX = PageUpperRightX;
+                savesign.PDFUpperRightY = PageUpperRightY;
+                savesign.PDFStmId = TemplateId;
+                // The log row is written only when the program runs with a database.
+                if (Program.RequiredDatabase)
+                {
+                    // Base64 text never contains a single quote, so the two PDF fields need no
+                    // escaping. SID_UploadDateTime uses datetime(), which SQLite returns in
+                    // UTC; the other two stamps use local time.
+                    string insertQuery = "INSERT INTO PS_SID (SID_FileName,SID_CertificateType,SID_CertificateName ,SID_FilePath,SID_DestionationPath,SID_OriginalPDF,SID_SignedPDF,SID_UploadDateTime,SID_PositionType ,SID_Pages,SID_PagesNos,SID_Keyword,SID_LowerLeftX,SID_LowerLeftY,SID_UpperRightX,SID_UpperRightY,SID_StmId ,SID_SignedDateTime,SID_Status,SID_EntryDateTime,SID_EntryComputerName) " +
+                                          "SELECT '" + EscapeSqlValue(savesign.PDFFileName) + "','" + EscapeSqlValue(savesign.PDFCertType) + "','" + EscapeSqlValue(savesign.PDFCertName) + "' ,'" + EscapeSqlValue(savesign.PDFFilePath) + "','" + EscapeSqlValue(savesign.PDFDestionationPath) + "','" + savesign.OriginalPDFbase64 + "' ,'" + savesign.SignedPDFbase64 + "',datetime(),'" + EscapeSqlValue(savesign.PDFPositionType) + "','" + EscapeSqlValue(savesign.PDFPages) + "' ,'" + EscapeSqlValue(savesign.PDFPagesNos) + "','" + EscapeSqlValue(savesign.PDFKeyword) + "','" + savesign.PDFLowerLeftX + "','" + savesign.PDFLowerLeftY + "' ,'" + savesign.PDFUpperRightX + "','" + savesign.PDFUpperRightY + "'," + savesign.PDFStmId + ",DATETIME('NOW','localtime'),'Sign',DATETIME('NOW','localtime'),'" + Program.GetComputerName() + "'" + "; ";
+                    var dtSignsave = Program.fnReturnDt(insertQuery);
+                }
+            }
+            return PDFSignStatus;
+        }
+
+        /// <summary>
+        /// Builds one position per page to sign for the given item. "Static" uses
         /// fixed template coordinates, "Dynamic" uses the keyword search, and any other type gives
         /// none.
         /// </summary>
-        private List<PDFSignPositionObject> PDFSignPageNoPosition(int PDFSignRowIndex)
+        private static List<PDFSignPositionObject> PDFSignPageNoPosition(PDFSignDetailsObject pdfsign)
         {
-            int indx = GetPDFSignIndex(PDFSignRowIndex);
-            string SourceFilePath = ListPDFSignDetail[indx].PDFSourceFilePath;
-            string PagesNos = ListPDFSignDetail[indx].PDFPagesNos;
+            string SourceFilePath = pdfsign.PDFSourceFilePath;
+            string PagesNos = pdfsign.PDFPagesNos;
             List<PDFSignPositionObject> pdfsignposition = new List<PDFSignPositionObject>();
-            if (ListPDFSignDetail[indx].PDFSignPositionType == "Static")
+            if (pdfsign.PDFSignPositionType == "Static")
             {
                 PdfReader reader = new PdfReader(SourceFilePath);
                 // Page numbers arrive as a comma-separated list such as "1,3". An empty or
@@ -913,24 +958,24 @@ namespace BriviRia
                     iTextSharp.text.Rectangle pdfpagesize = reader.GetPageSize(pdfpageno);
                     PDFSignPositionObject pdfposition = new PDFSignPositionObject();
                     pdfposition.PDFPageNo = pdfpageno;
-                    pdfposition.PDFSignLowerLeftX = ListPDFSignDetail[indx].PDFLowerLeftX;
+                    pdfposition.PDFSignLowerLeftX = pdfsign.PDFLowerLeftX;
                     // Template Y is measured down from the top edge, while PDF coordinates start
                     // at the bottom, so Y is subtracted from the page height. Example: page height
                     // 842, X 40, Y 100, width 150, height 50 give lower-left (40, 742) and
                     // upper-right (190, 692).
-                    pdfposition.PDFSignLowerLeftY = Convert.ToInt32(pdfpagesize.Height) - ListPDFSignDetail[indx].PDFLowerLeftY;
-                    pdfposition.PDFSignUpperRightX = pdfposition.PDFSignLowerLeftX + ListPDFSignDetail[indx].PDFWidth;
-                    pdfposition.PDFSignUpperRightY = pdfposition.PDFSignLowerLeftY - ListPDFSignDetail[indx].PDFHeight;
+                    pdfposition.PDFSignLowerLeftY = Convert.ToInt32(pdfpagesize.Height) - pdfsign.PDFLowerLeftY;
+                    pdfposition.PDFSignUpperRightX = pdfposition.PDFSignLowerLeftX + pdfsign.PDFWidth;
+                    pdfposition.PDFSignUpperRightY = pdfposition.PDFSignLowerLeftY - pdfsign.PDFHeight;
                     pdfsignposition.Add(pdfposition);
                 }
 
             }
-            if (ListPDFSignDetail[indx].PDFSignPositionType == "Dynamic")
+            if (pdfsign.PDFSignPositionType == "Dynamic")
             {
 
-                string SourceKeyword = ListPDFSignDetail[indx].PDFKeyword;
-                int DynamicWidth = ListPDFSignDetail[indx].PDFDynamicWidth;
-                int DynamicHeight = ListPDFSignDetail[indx].PDFDynamicHeight;
+                string SourceKeyword = pdfsign.PDFKeyword;
+                int DynamicWidth = pdfsign.PDFDynamicWidth;
+                int DynamicHeight = pdfsign.PDFDynamicHeight;
 
                 DataTable keyrdpdflocations = GetKeywordPDFLocation(SourceKeyword, SourceFilePath, DynamicWidth, DynamicHeight);
 
@@ -954,7 +999,7 @@ namespace BriviRia
         /// Searches page by page for the keyword and returns at most one row: its page number and a
         /// box whose lower-left sits at the match, sized by the dynamic width and height.
         /// </summary>
-        public DataTable GetKeywordPDFLocation(string PDFSerachKeyword, string SerachPDFFilePath, int DynamicWidth, int DynamicHeight)
+        public static DataTable GetKeywordPDFLocation(string PDFSerachKeyword, string SerachPDFFilePath, int DynamicWidth, int DynamicHeight)
         {
             string SearchKeyword = PDFSerachKeyword;
             DataTable dt = new DataTable();

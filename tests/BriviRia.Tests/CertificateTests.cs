@@ -19,7 +19,7 @@ namespace BriviRia.Tests
 {
     public class CertificateTests
     {
-        const string Password = "secret";
+        internal const string Password = "secret";
 
         [Fact]
         public void AddPfxInstallsCopiesAndStoresItOnce()
@@ -286,7 +286,7 @@ namespace BriviRia.Tests
                 new SQLiteParameter("@Password", Program.ConvertToEncrypt("old")), new SQLiteParameter("@SerialNumber", serialNumber));
         }
 
-        static string NewName()
+        internal static string NewName()
         {
             return "BriviRiaTest" + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
@@ -295,7 +295,7 @@ namespace BriviRia.Tests
         /// A new self-signed certificate in folder as name.pfx (legacy encryption, which certmgr
         /// also reads) and name.cer; returns the PFX path.
         /// </summary>
-        static string MakeCertificate(string folder, string name)
+        internal static string MakeCertificate(string folder, string name)
         {
             Run("openssl", $"req -x509 -newkey rsa:2048 -nodes -keyout {name}.key -out {name}.pem -days 30 -subj /CN={name}", folder);
             Run("openssl", $"pkcs12 -export -legacy -in {name}.pem -inkey {name}.key -out {name}.pfx -passout pass:{Password}", folder);
@@ -307,7 +307,7 @@ namespace BriviRia.Tests
         /// Runs act with a new certificate and its key in the personal store, where the token's
         /// certificates are found here, and takes both out again.
         /// </summary>
-        static void WithToken(string folder, Action<X509Certificate2> act)
+        internal static void WithToken(string folder, Action<X509Certificate2> act)
         {
             string name = NewName();
             MakeCertificate(folder, name);

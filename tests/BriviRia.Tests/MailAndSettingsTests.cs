@@ -234,6 +234,8 @@ namespace BriviRia.Tests
             string installutil = Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "installutil.exe");
 
             var run = new ProcessStartInfo("mono", "\"" + installutil + "\" /u \"" + Path.Combine(folder, "BriviRia.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            // The copy's references stay in the test folder.
+            run.EnvironmentVariables["MONO_PATH"] = Path.GetDirectoryName(typeof(InstallerBriviRia).Assembly.Location);
             using (Process process = Process.Start(run))
             {
                 process.StandardOutput.ReadToEnd();

@@ -12,7 +12,7 @@ namespace BriviRia.Tests
     public class TemplateTests
     {
         /// <summary>A PDF of the given pages of text; the first has a black square at the top left.</summary>
-        static string MakePdf(string folder, params (string Text, float X, float Y)[][] pages)
+        internal static string MakePdf(string folder, params (string Text, float X, float Y)[][] pages)
         {
             string path = Path.Combine(folder, "document.pdf");
             using (var stream = new FileStream(path, FileMode.Create))
