@@ -68,6 +68,7 @@ namespace iTextSharp.text.pdf.parser
     public class PdfReaderContentParser
     {
         private readonly PdfReader reader;
+        private UglyToad.PdfPig.PdfDocument document;
 
         public PdfReaderContentParser(PdfReader reader)
         {
@@ -77,19 +78,21 @@ namespace iTextSharp.text.pdf.parser
         /// <summary>Sends each word of the page (1-based) to the strategy and returns it.</summary>
         public E ProcessContent<E>(int pageNumber, E renderListener) where E : LocationTextExtractionStrategy
         {
-            RandomAccessFileOrArray file = reader.SafeFile;
-            file.ReOpen();
-            byte[] pdf = new byte[file.Length];
-            file.Seek(0);
-            file.ReadFully(pdf);
-            file.Close();
-            using (UglyToad.PdfPig.PdfDocument document = UglyToad.PdfPig.PdfDocument.Open(pdf))
+            // The document is read once, on the first page asked for.
+            if (document == null)
             {
-                foreach (Word word in document.GetPage(pageNumber).GetWords())
-                {
-                    var start = word.Letters[0].StartBaseLine;
-                    renderListener.RenderText(new TextRenderInfo(word.Text, new LineSegment(new Vector((float)start.X, (float)start.Y, 1))));
-                }
+                RandomAccessFileOrArray file = reader.SafeFile;
+                file.ReOpen();
+                byte[] pdf = new byte[file.Length];
+                file.Seek(0);
+                file.ReadFully(pdf);
+                file.Close();
+                document = UglyToad.PdfPig.PdfDocument.Open(pdf);
+            }
+            foreach (Word word in document.GetPage(pageNumber).GetWords())
+            {
+                var start = word.Letters[0].StartBaseLine;
+                renderListener.RenderText(new TextRenderInfo(word.Text, new LineSegment(new Vector((float)start.X, (float)start.Y, 1))));
             }
             return renderListener;
         }
