@@ -479,11 +479,11 @@ namespace BriviRia
 
                     if (string.IsNullOrEmpty(destinationdocument))
                     {
-                        System.Diagnostics.Process.Start(sourcedocument);
+                        Program.OpenDocument(sourcedocument);
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(destinationdocument);
+                        Program.OpenDocument(destinationdocument);
                     }
 
 

@@ -181,7 +181,7 @@ namespace BriviRia
 
         private void btnSingleDocumentView_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(SignedPDFDocumentPath);
+            Program.OpenDocument(SignedPDFDocumentPath);
         }
 
         private void btnSingleDocumentShare_Click(object sender, EventArgs e)

@@ -374,6 +374,17 @@ namespace BriviRia
             byte[] newBytes = Convert.FromBase64String(FileBase64);
             return newBytes;
         }
+        /// <summary>
+        /// Opens a file with the desktop's program for its type: through xdg-open on Unix, where
+        /// Mono hands no document to a viewer, and through the shell otherwise.
+        /// </summary>
+        public static void OpenDocument(string FilePath)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + FilePath + "\"");
+            else
+                Process.Start(FilePath);
+        }
         public static void CustomAlert(string AlertMessage, CustomAlertBox.enmType AlertType)
         {
             CustomAlertBox objCustomAlert = new CustomAlertBox();

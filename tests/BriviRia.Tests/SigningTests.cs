@@ -59,6 +59,7 @@ namespace BriviRia.Tests
             Program.fnReturnDt("INSERT INTO PS_OPT (OPT_LocalDestinationFolder) VALUES (@Folder)", new SQLiteParameter("@Folder", signed));
             string first = Pdf(folder, "first"), second = Pdf(folder, "second");
             var alerts = new List<string>();
+            string viewed = RecordViewer(folder);
 
             CertificateTests.WithToken(folder, token =>
             {
@@ -71,6 +72,8 @@ namespace BriviRia.Tests
                     alerts.AddRange(Sign(single, first, staticTemplate, "rbtnSignerSingleCertificatePFX"));
                     alerts.AddRange(Sign(single, second, dynamicTemplate, "rbtnSignerSingleCertificateUSB"));
                     Assert.True(Dialogs.Field<Button>(single, "btnSingleDocumentShare").Enabled);
+                    Dialogs.Capture(() => Dialogs.Raise(single, "btnSingleDocumentView_Click"), () => File.Exists(viewed));
+                    Assert.Equal(new[] { Path.Combine(signed, "second_signed.pdf") }, File.ReadAllLines(viewed));
 
                     Dialogs.Raise(single, "btnSingleDocumentBack_Click");
                     DataGridView log = Dialogs.Field<DataGridView>(main.FrmActiveChild, "dgvSignerDashboardDetails");
@@ -150,6 +153,13 @@ namespace BriviRia.Tests
                 Assert.Equal("2", signedCount.Text);
 
                 int failed = Row(grid, "c.pdf"), first = Row(grid, "a.pdf");
+                string viewed = RecordViewer(folder);
+                Dialogs.Capture(() =>
+                {
+                    Click(multiple, grid, "ColSignerMultipleDocumentBtnView", first);
+                    Click(multiple, grid, "ColSignerMultipleDocumentBtnView", failed);
+                }, () => File.Exists(viewed) && File.ReadAllLines(viewed).Length == 2);
+                Assert.Equal(new[] { Path.Combine(signed, "a_signed.pdf"), Path.Combine(source, "c.pdf") }, File.ReadAllLines(viewed).OrderBy(path => path));
                 Assert.NotEmpty(Assert.Single(Dialogs.Capture(() => Click(multiple, grid, "ColSignerMultipleDocumentSignLog", failed))));
                 var shared = new List<string>();
                 Dialogs.Capture(() =>
@@ -195,6 +205,19 @@ namespace BriviRia.Tests
             string pdf = Path.Combine(folder, name + ".pdf");
             File.Move(TemplateTests.MakePdf(Folder(folder, name), new[] { ("Contract", 100f, 700f) }, new[] { ("Signature", 300f, 400f) }), pdf);
             return pdf;
+        }
+
+        /// <summary>
+        /// Puts first on PATH an xdg-open that writes each file it is given as a line of the file
+        /// whose path it returns.
+        /// </summary>
+        static string RecordViewer(string folder)
+        {
+            string bin = Folder(folder, "viewer"), viewed = Path.Combine(folder, "viewed");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"" + viewed + "\"\n");
+            CertificateTests.Run("chmod", "+x xdg-open", bin);
+            System.Environment.SetEnvironmentVariable("PATH", bin + ":" + System.Environment.GetEnvironmentVariable("PATH"));
+            return viewed;
         }
 
         static string Folder(string folder, string name)
