@@ -182,7 +182,7 @@ namespace BriviRia
                 dCertificateType = Convert.ToString(rbtnUSBTokenCertificate.Tag);
             }
 
-            if (CertificateId > 0)
+            if (CertificateId > 0 && certificateDetails != null)
             {
                 // Editing changes only the path and the encrypted password; type, name, serial and
                 // validity stay as stored.

@@ -99,9 +99,9 @@ namespace BriviRia.Tests
         }
 
         [Fact]
-        public void EditChangesTheStoredPathAndPassword()
+        public void EditChangesTheStoredPathAndPasswordAndNotWhenANewPfxFailsToInstall()
         {
-            TestDatabase.Create();
+            string pfx = MakeCertificate(TestDatabase.Create(), NewName());
             StoreRow("01");
             string shownPassword = null;
             using (var main = new FrmMainSigner())
@@ -109,6 +109,9 @@ namespace BriviRia.Tests
                 FrmRegisterCertificate screen = OpenScreen(main);
                 List<string> messages = Dialogs.Capture(() =>
                 {
+                    OnDialog<FrmRegisterCertificateAdd>(edit => SavePfx(edit, pfx, "wrong"));
+                    ClickCell(screen, "ColRegisterCertificateBtnEdit", 0);
+                    Assert.Equal(new object[] { "a.pfx", Program.ConvertToEncrypt("old") }, Program.fnReturnDt("SELECT SIM_CertificatePath, SIM_CertificatePassword FROM PS_SIM").Rows[0].ItemArray);
                     OnDialog<FrmRegisterCertificateAdd>(edit =>
                     {
                         shownPassword = Dialogs.Field<TextBox>(edit, "txtPFXRegisterPassword").Text;
@@ -120,7 +123,8 @@ namespace BriviRia.Tests
                 });
 
                 Assert.Equal("old", shownPassword);
-                Assert.Equal(new[] { "Update Certificate Regsiter Successfully" }, messages);
+                Assert.Contains("wrong password", messages[0]);
+                Assert.Equal("Update Certificate Regsiter Successfully", messages.Skip(1).Single());
                 DataRow row = Program.fnReturnDt("SELECT SIM_CertificatePath, SIM_CertificatePassword FROM PS_SIM").Rows[0];
                 Assert.Equal(new object[] { "b.pfx", Program.ConvertToEncrypt("new") }, row.ItemArray);
             }
@@ -335,7 +339,7 @@ namespace BriviRia.Tests
             store.Close();
         }
 
-        static void Run(string file, string arguments, string folder)
+        internal static void Run(string file, string arguments, string folder)
         {
             var start = new ProcessStartInfo(file, arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (Process process = Process.Start(start))
