@@ -54,7 +54,7 @@ namespace BriviRia
         /// This is the default move source for the archive. It is replaced only when the loaded row
         /// holds a non-empty archive path.
         /// </summary>
-        public string OldArchivedFolder = Path.Combine(System.Windows.Forms.Application.StartupPath, "archive");
+        public string OldArchivedFolder = Path.Combine(System.Windows.Forms.Application.StartupPath, "Archive");
         #endregion
 
         #region Local_Function

@@ -190,13 +190,13 @@ namespace BriviRia.Tests
         }
 
         [Fact]
-        public void UtilitiesSaveMovesTheOldArchiveIntoANewOneAndNotWhenItStays()
+        public void UtilitiesSaveMovesTheDefaultArchiveIntoANewOneAndNotWhenItStays()
         {
             string folder = TestDatabase.Create();
-            string oldArchive = Directory.CreateDirectory(Path.Combine(folder, "old")).FullName;
+            // The multiple-document screen's archive folder while none is saved.
+            string oldArchive = Directory.CreateDirectory(new FrmSignerMultipleDocument().ArchivedFolder).FullName;
             string newArchive = Directory.CreateDirectory(Path.Combine(folder, "new")).FullName;
             File.WriteAllText(Path.Combine(oldArchive, "a.pdf"), "a");
-            Program.fnReturnDt("INSERT INTO PS_OPT (OPT_LocalArchivedFolder) VALUES (@archive)", new SQLiteParameter("@archive", oldArchive));
 
             var form = new FrmSignerUtilities();
             form.Show();
