@@ -320,7 +320,13 @@ namespace BriviRia.Tests
             var token = new X509Certificate2(Path.Combine(folder, name + ".cer"));
             try
             {
-                act(token);
+                // Mono's store hands on no key whose private exponent is a byte shorter than the
+                // modulus; such a token is made again.
+                var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+                store.Open(OpenFlags.ReadOnly);
+                bool keyKept = store.Certificates.Find(X509FindType.FindBySerialNumber, token.SerialNumber, false)[0].HasPrivateKey;
+                store.Close();
+                if (keyKept) act(token); else WithToken(folder, act);
             }
             finally
             {
