@@ -177,6 +177,7 @@ namespace BriviRia
                 byte[] PDFFileByte = File.ReadAllBytes(DocumentSourceFileName);
                 MemoryStream PDFMemoryStream = new MemoryStream(PDFFileByte);
                 var SourceDocument = PdfiumViewer.PdfDocument.Load(PDFMemoryStream);
+                pdfSourceView.Document?.Dispose();
                 pdfSourceView.Document = SourceDocument;
 
                 IPdfDocument dappGridPDFDocument = pdfSourceView.Document;
@@ -364,8 +365,8 @@ namespace BriviRia
         /// </summary>
         private void pictureBoxSignerTemplateDocumentDisplay_Paint(object sender, PaintEventArgs e)
         {
-            Brush red = new SolidBrush(Color.FromArgb(176, 101, 94));
-            e.Graphics.FillRectangle(red, GetSignPositionRect());
+            using (Brush red = new SolidBrush(Color.FromArgb(176, 101, 94)))
+                e.Graphics.FillRectangle(red, GetSignPositionRect());
             txtSignerTemplateHeigth.Text = SignPositionRectangle.Height.ToString();
             txtSignerTemplateWidth.Text = SignPositionRectangle.Width.ToString();
             txtSignerTemplateLowerLeftX.Text = SignPositionRectangle.X.ToString();
@@ -388,7 +389,10 @@ namespace BriviRia
             int SignHeight = 0;
             if (rbtnSignerTemplatePositionDynamic.Checked)
             {
-                if (!string.IsNullOrEmpty(txtTemplateKeywordText.Text))
+                // Without a PDF or with a size that is not a whole number nothing is searched, so
+                // the rectangle stays empty.
+                if (!string.IsNullOrEmpty(txtTemplateKeywordText.Text) && File.Exists(txtTemplateDocumentSource.Text)
+                    && int.TryParse(txtTemplateDynamicWidth.Text, out _) && int.TryParse(txtTemplateDynamicHeight.Text, out _))
                 {
                     DataTable dtKeyworkPdfLocation = GetKeywordPDFLocation();
                     int LowerLeftX = 0;
@@ -527,6 +531,7 @@ namespace BriviRia
             Rectangle rectangle = new Rectangle(0, 0, pictureBoxSignerTemplateDocumentDisplay.Width, pictureBoxSignerTemplateDocumentDisplay.Height);
             PaintEventArgs pe = new PaintEventArgs(graphics, rectangle);
             pictureBoxSignerTemplateDocumentDisplay_Paint(pictureBoxSignerTemplateDocumentDisplay, pe);
+            graphics.Dispose();
         }
 
         private void cboTemplatePageNoList_SelectedIndexChanged(object sender, EventArgs e)

@@ -113,14 +113,16 @@ namespace BriviRia
             }
 
             // The copy keeps the chosen file's name, which is the same name Save writes to
-            // SIM_CertificatePath. Any earlier file with that name is deleted first because
-            // File.Copy without overwrite throws when the target exists.
+            // SIM_CertificatePath. Any earlier file with that name is deleted first. The chosen
+            // file is read before that, so one picked from the certificate folder itself is
+            // written back rather than lost.
             var certificateFilePath = Application.StartupPath + "\\certificate\\" + Path.GetFileName(pfxPath);
+            byte[] pfxFile = File.ReadAllBytes(pfxPath);
             if (File.Exists(certificateFilePath))
             {
                 File.Delete(certificateFilePath);
             }
-            File.Copy(pfxPath, certificateFilePath);
+            File.WriteAllBytes(certificateFilePath, pfxFile);
 
             return encryptDetails = status.InstallCertificateDetails;
         }

@@ -351,7 +351,7 @@ namespace BriviRia
         {
             try
             {
-                string certificatesql = "SELECT (CASE WHEN SIM_Type = 'USB' THEN COUNT(SIM_Id) ELSE 0 END) AS USBNumberOfCertificate,(CASE WHEN SIM_Type = 'PFX' THEN COUNT(SIM_Id) ELSE 0 END) AS PFXNumberOfCertificate FROM PS_SIM Where SIM_Status = 'Link' ";
+                string certificatesql = "SELECT COUNT(CASE WHEN SIM_Type = 'USB' THEN SIM_Id END) AS USBNumberOfCertificate,COUNT(CASE WHEN SIM_Type = 'PFX' THEN SIM_Id END) AS PFXNumberOfCertificate FROM PS_SIM Where SIM_Status = 'Link' ";
                 DataTable ssl_dt = Program.fnReturnDt(certificatesql);
                 if (ssl_dt.Rows.Count > 0)
                 {
@@ -467,7 +467,7 @@ namespace BriviRia
         }
         private void dgvSignerMultipleDocumentDetails_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvSignerMultipleDocumentDetails.Rows.Count > 0)
+            if (dgvSignerMultipleDocumentDetails.Rows.Count > 0 && e.RowIndex >= 0)
             {
                 string ColumnName = dgvSignerMultipleDocumentDetails.Columns[e.ColumnIndex].Name;
                 if (ColumnName == "ColSignerMultipleDocumentBtnView")
@@ -491,8 +491,10 @@ namespace BriviRia
                 else if (ColumnName == "ColSignerMultipleDocumentBtnDelete")
                 {
                     // Only the grid row is removed; the file stays on disk. Every later row moves
-                    // up one index.
-                    dgvSignerMultipleDocumentDetails.Rows.RemoveAt(e.RowIndex);
+                    // up one index, so nothing is removed while a batch, which holds row indexes,
+                    // runs with Sign disabled.
+                    if (btnSignerMultipleDocumentSign.Enabled)
+                        dgvSignerMultipleDocumentDetails.Rows.RemoveAt(e.RowIndex);
 
                 }
                 else if (ColumnName == "ColSignerMultipleDocumentSignLog")
@@ -739,7 +741,9 @@ namespace BriviRia
         async public void ProcessMultiplePDFSign(List<PDFSignDetailsObject> ListMultiplePDFSigndetails)
         {
             // Lets the Sign click handler return before the first file starts. Files are then
-            // signed one at a time in list order, each awaited before the next.
+            // signed one at a time in list order, each awaited before the next. Sign stays
+            // disabled meanwhile, as a new click would rebuild the list being signed.
+            btnSignerMultipleDocumentSign.Enabled = false;
             await Task.Delay(100);
             foreach (var singlepdfsign in ListMultiplePDFSigndetails)
             {
@@ -750,6 +754,7 @@ namespace BriviRia
             // Enabled once the batch ends, whether or not any file succeeded. Bulk Share itself
             // skips rows that have no signed path.
             btnMultipleDocumentBulkShare.Enabled = true;
+            btnSignerMultipleDocumentSign.Enabled = true;
         }
 
         /// <summary>
@@ -771,9 +776,9 @@ namespace BriviRia
             {
                 string OriginsourcePDFDocument = pdfsign.PDFSourceFilePath;
                 string SourceFileName = Path.GetFileName(OriginsourcePDFDocument);
-                // The radio button as it stands when each file is signed picks the signing path,
-                // not the type stored on the item.
-                PDFSignStatusObject PDFSignStatus = PDFSignDocument(pdfsign, rbtnSignerSingleCertificatePFX.Checked, PFXPassword, Convert.ToInt32(cboMultipleDocumentTemplateList.SelectedValue), out string destinationPDFDocumentPath);
+                // The type and password stored on the item when Sign was pressed pick the signing
+                // path, whatever the radio buttons show now.
+                PDFSignStatusObject PDFSignStatus = PDFSignDocument(pdfsign, pdfsign.PDFCertificateType == Convert.ToString(rbtnSignerSingleCertificatePFX.Tag), pdfsign.PDFCertificatePFXPassword, Convert.ToInt32(cboMultipleDocumentTemplateList.SelectedValue), out string destinationPDFDocumentPath);
                 if (PDFSignStatus.SignStatus)
                 {
                     // This must be set before the call below, which copies the path into the

@@ -42,7 +42,7 @@ namespace BriviRia
         {
             InitializeComponent();
             // This runs before any caller can assign TemplateBackButton, so the back button starts
-            // hidden. Assigning the field afterwards does not change Visible.
+            // hidden; Load applies the field again once the caller has set it.
             btnTemplateDocumentBack.Visible = TemplateBackButton;
         }
 
@@ -124,7 +124,7 @@ namespace BriviRia
 
         private void dgvSignerMultipleDocumentDetails_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvSignerMultipleDocumentDetails.Rows.Count > 0)
+            if (dgvSignerMultipleDocumentDetails.Rows.Count > 0 && e.RowIndex >= 0)
             {
                 string columnName = dgvSignerMultipleDocumentDetails.Columns[e.ColumnIndex].Name;
                 if (columnName == "ColSignerTemplateDocumentBtnEdit")
@@ -155,6 +155,7 @@ namespace BriviRia
 
         private void FrmTemplateDocumentList_Load(object sender, EventArgs e)
         {
+            btnTemplateDocumentBack.Visible = TemplateBackButton;
             getTemplateList();
         }
 

@@ -37,7 +37,9 @@ namespace BriviRia.Tests
                     {
                         for (int i = 0; i < 2; i++)
                         {
-                            OnDialog<FrmRegisterCertificateAdd>(add => SavePfx(add, pfx, Password));
+                            // The second time the file chosen is the copy in the certificate folder.
+                            string chosen = i == 0 ? pfx : Path.Combine(Application.StartupPath, "certificate", name + ".pfx");
+                            OnDialog<FrmRegisterCertificateAdd>(add => SavePfx(add, chosen, Password));
                             Dialogs.Raise(screen, "btnRegisterCertificateAdd_Click");
                         }
                     });

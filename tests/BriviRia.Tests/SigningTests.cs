@@ -140,7 +140,13 @@ namespace BriviRia.Tests
                 Dialogs.Field<CheckBox>(multiple, "headerMultipleDocumentCheckBox").Checked = true;
                 Dialogs.Raise(multiple, "HeaderMultipleDocumentCheckBox_Clicked");
                 Dialogs.Field<ComboBox>(multiple, "cboMultipleDocumentTemplateList").SelectedValue = template;
-                Dialogs.Capture(() => Dialogs.Raise(multiple, "btnSignerMultipleDocumentSign_Click"), () => failedCount.Text == "1" && signedCount.Text == "2", answer: EnterPassword);
+                // While the batch runs, Sign is disabled and Delete leaves the rows in place.
+                var sign = Dialogs.Field<Button>(multiple, "btnSignerMultipleDocumentSign");
+                Dialogs.Capture(() => Dialogs.Raise(multiple, "btnSignerMultipleDocumentSign_Click"), () => failedCount.Text != "0" || signedCount.Text != "0", answer: EnterPassword);
+                Assert.False(sign.Enabled);
+                Click(multiple, grid, "ColSignerMultipleDocumentBtnDelete", 2);
+                Dialogs.Capture(() => { }, () => failedCount.Text == "1" && signedCount.Text == "2");
+                Assert.True(sign.Enabled);
 
                 Assert.Equal(new[] { "a.pdf Success", "b.pdf Success", "c.pdf Failure" }, grid.Rows.Cast<DataGridViewRow>()
                     .Select(row => row.Cells["ColSignerMultipleDocumentDocumentName"].Value + " " + row.Cells["ColSignerMultipleDocumenSignStatus"].Value).OrderBy(text => text));

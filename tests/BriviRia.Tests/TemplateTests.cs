@@ -89,6 +89,7 @@ namespace BriviRia.Tests
                 var grid = Dialogs.Field<DataGridView>(host.FrmTemplateActiveChild, "dgvSignerMultipleDocumentDetails");
                 Assert.Equal(2, grid.Rows.Count);
                 int delete = grid.Columns["ColSignerTemplateDocumentBtnDelete"].Index;
+                Assert.Empty(Dialogs.Capture(() => Dialogs.Raise(host.FrmTemplateActiveChild, "dgvSignerMultipleDocumentDetails_CellContentClick", new DataGridViewCellEventArgs(delete, -1)), reply: DialogResult.Yes));
                 Assert.Equal(new[] { "Do you want to delete", "Delete SuccessFully" },
                     Dialogs.Capture(() => Dialogs.Raise(host.FrmTemplateActiveChild, "dgvSignerMultipleDocumentDetails_CellContentClick", new DataGridViewCellEventArgs(delete, 0)), reply: DialogResult.Yes));
                 Assert.Equal("Dynamic", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["ColSignerTemplateName"].Value);
@@ -128,6 +129,10 @@ namespace BriviRia.Tests
             Dialogs.Field<RadioButton>(add, "rbtnSignerTemplatePositionDynamic").Checked = true;
             Assert.Equal(new[] { "Do you want to save template", "Please enter serach keyword" },
                 Dialogs.Capture(() => Dialogs.Raise(add, "btnSignerTemplateSave_Click"), reply: DialogResult.Yes));
+            // With no PDF chosen, the preview of a keyword draws nothing.
+            Dialogs.Field<TextBox>(add, "txtTemplateKeywordText").Text = "Signature";
+            Dialogs.Raise(add, "btnTemplateDynamicPositionPreview_Click");
+            Assert.Equal("0", Dialogs.Field<TextBox>(add, "txtSignerTemplateWidth").Text);
         }
     }
 }
