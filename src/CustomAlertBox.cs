@@ -7,8 +7,8 @@ namespace BriviRia
     public partial class CustomAlertBox : Form
     {
         /// <summary>
-        /// x first holds the centred left edge, then the slide-in target; y is used only for
-        /// centring.
+        /// x first holds the starting left edge, then the slide-in target; y is the top of the
+        /// alert's slot.
         /// </summary>
         int x, y;
         public enum enmType
@@ -106,9 +106,11 @@ namespace BriviRia
                 if (frm == null)
                 {
                     this.Name = fname;
-                    // For a 398-wide form on a 1920-wide area: (1920 - 398) / 2 = 761.
-                    x = (Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2;
-                    y = (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2;
+                    // Starts 20 pixels right of the slide-in target below, in slot i above the
+                    // bottom of the working area. For a 398 by 100 form on 1920 by 1040:
+                    // 1920 - 398 + 15 = 1537, and slot 2 is at 1040 - 200 - 10 = 830.
+                    x = Screen.PrimaryScreen.WorkingArea.Width - this.Width + 15;
+                    y = Screen.PrimaryScreen.WorkingArea.Height - this.Height * i - 5 * i;
                     this.Location = new Point(x, y);
                     break;
                 }

@@ -73,7 +73,7 @@ namespace BriviRia
             // Flip the menu above the button when it would run past the bottom of the working
             // area. Example: screen Y of 1000 plus menu height 116 is 1116, above a height of
             // 1040, so the menu shows at offset -116.
-            if (btnMainSignerSetting.PointToScreen(new Point(btnMainSignerSetting.Left, btnMainSignerSetting.Bottom)).Y + contextMenuStripSetting.Size.Height > Screen.PrimaryScreen.WorkingArea.Height)
+            if (btnMainSignerSetting.PointToScreen(new Point(0, btnMainSignerSetting.Height)).Y + contextMenuStripSetting.Size.Height > Screen.PrimaryScreen.WorkingArea.Height)
             {
                 contextMenuStripSetting.Show(btnMainSignerSetting, new Point(0, -contextMenuStripSetting.Size.Height));
             }
@@ -94,6 +94,7 @@ namespace BriviRia
             frmSmtpSetting.FormBorderStyle = FormBorderStyle.None;
             frmSmtpSetting.BringToFront();
             frmSmtpSetting.ShowDialog();
+            frmSmtpSetting.Dispose();
 
         }
 
@@ -103,6 +104,7 @@ namespace BriviRia
             frmBriviRia.FormBorderStyle = FormBorderStyle.None;
             frmBriviRia.BringToFront();
             frmBriviRia.ShowDialog();
+            frmBriviRia.Dispose();
         }
 
         private void CertificatePathCreate()
@@ -119,6 +121,7 @@ namespace BriviRia
             FrmSignerClientUpdate frmSignerClientUpdate = new FrmSignerClientUpdate();
             frmSignerClientUpdate.BringToFront();
             frmSignerClientUpdate.ShowDialog();
+            frmSignerClientUpdate.Dispose();
         }
 
         private void utilitiesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -127,6 +130,7 @@ namespace BriviRia
             frmSignerUtilities.FormBorderStyle = FormBorderStyle.None;
             frmSignerUtilities.BringToFront();
             frmSignerUtilities.ShowDialog();
+            frmSignerUtilities.Dispose();
         }
 
         private void contextMenuStripSetting_Opening(object sender, CancelEventArgs e)

@@ -53,6 +53,7 @@ namespace BriviRia
                     frmMainSigner.Show();
                 }
             }
+            manualRegister.Dispose();
         }
         #endregion ManualSignerRegistration
 
@@ -111,6 +112,7 @@ namespace BriviRia
             }
             catch (Exception ex)
             {
+                this.tableLayoutPanelSignerRegisterPreloader.Visible = false;
                 MessageBox.Show(ex.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -143,6 +145,7 @@ namespace BriviRia
             }
             catch (Exception e)
             {
+                this.tableLayoutPanelSignerRegisterPreloader.Visible = false;
                 String msg = e.ToString();
                 MessageBox.Show(msg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 

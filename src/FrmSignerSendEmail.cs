@@ -249,8 +249,9 @@ namespace BriviRia
         private void btnSignerEmailSend_Click(object sender, System.EventArgs e)
         {
             // SignerEmailSend is async void, so its exceptions must be handled inside it; nothing
-            // here awaits it.
-            SignerEmailSend();
+            // here awaits it. While the preloader shows, a send is running and the click is ignored.
+            if (!tableLayoutPanelSignerEmailPreloader.Visible)
+                SignerEmailSend();
         }
 
         private void FrmSignerSendEmail_Load(object sender, System.EventArgs e)

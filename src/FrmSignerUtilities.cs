@@ -113,6 +113,7 @@ namespace BriviRia
                     // 'C:\Bob''s' inside the SQL literal.
                     String sql_insert = "INSERT INTO PS_OPT (OPT_LocalSourceFolder,OPT_LocalDestinationFolder,OPT_LocalArchivedFolder) SELECT '" + localsource.Replace("'", "''") + "','" + localdestination.Replace("'", "''") + "','" + localarchived.Replace("'", "''") + "'";
                     DataTable dt_insert = Program.fnReturnDt(sql_insert);
+                    SignerOptionId = Convert.ToInt32(Program.fnReturnDt("SELECT MAX(OPT_Id) FROM PS_OPT").Rows[0][0]);
                 }
                 else
                 {
@@ -156,7 +157,8 @@ namespace BriviRia
                     {
                         // The target is built by text replacement on the full path. For example,
                         // source C:\app\archive and destination D:\arc turn
-                        // C:\app\archive\sub\a.pdf into D:\arc\sub\a.pdf.
+                        // C:\app\archive\sub\a.pdf into D:\arc\sub\a.pdf, and D:\arc\sub is created.
+                        Directory.CreateDirectory(Path.GetDirectoryName(file.Replace(SourceDirectory, DestinationDirectory)));
                         File.Move(file,file.Replace(SourceDirectory, DestinationDirectory));
                     }
                 }

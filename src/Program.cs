@@ -89,6 +89,7 @@ namespace BriviRia
                     GalroVikClient briviriaDB = new GalroVikClient();
                     objSQLiteCommand.CommandText = briviriaDB.DatabaseString();
                     objSQLiteCommand.ExecuteNonQuery();
+                    objSQLiteConnection.Close();
                 }
             }
             catch (Exception ex)
@@ -174,7 +175,8 @@ namespace BriviRia
             foreach (Process p in procs)
             {
 
-                if ((p.Id != curr.Id) &&
+                // Another session's process may not be read, so only this session's are compared.
+                if ((p.Id != curr.Id) && (p.SessionId == curr.SessionId) &&
                     (p.MainModule.FileName == curr.MainModule.FileName))
                 {
                     return p;

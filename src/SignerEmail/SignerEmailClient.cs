@@ -50,7 +50,11 @@ namespace SignerEmail
                     message.Attachments.Add(new Attachment(emailFilePath));
                 }
 
-                smclient.Send(message);
+                // Sending or failing, the client, the message and its attachment files are closed.
+                using (smclient)
+                using (message)
+                using (message.Attachments)
+                    smclient.Send(message);
 
                 responseObject.EmailSendStatus = true;
                 responseObject.EmailSendError = "Email Send Successfully";

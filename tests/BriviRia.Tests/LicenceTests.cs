@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +31,13 @@ namespace BriviRia.Tests
                 Assert.Equal(new[] { "Please enter software key" }, empty);
                 Assert.StartsWith("API Error :updateClientMachineAddress refused", Assert.Single(refused));
                 Assert.True(register.Visible);
+                Assert.False(Find<Control>(register, "tableLayoutPanelSignerRegisterPreloader").Visible);
+                // A server that cannot be reached gives the error, and the preloader goes too.
+                IWebProxy proxy = WebRequest.DefaultWebProxy;
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+                List<string> unreachable = Dialogs.Capture(() => Dialogs.Raise(register, "btnSignerRegisterAutomatic_Click"), messages: 1);
+                WebRequest.DefaultWebProxy = proxy;
+                Assert.NotEmpty(Assert.Single(unreachable));
                 Assert.False(Find<Control>(register, "tableLayoutPanelSignerRegisterPreloader").Visible);
                 Assert.False(Program.MachineAddressverify());
             }

@@ -138,6 +138,8 @@ namespace BriviRia.Tests
             Assert.All(new[] { "a", "b", "c" }, name => Assert.Contains("RCPT TO:<" + name + "@example.test>", mail));
             Assert.Contains("filename=signed.pdf", mail);
             Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(signed)), mail);
+            // The sent file is closed again.
+            File.Open(signed, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
 
         [Fact]
@@ -197,18 +199,19 @@ namespace BriviRia.Tests
             string oldArchive = Directory.CreateDirectory(new FrmSignerMultipleDocument().ArchivedFolder).FullName;
             string newArchive = Directory.CreateDirectory(Path.Combine(folder, "new")).FullName;
             File.WriteAllText(Path.Combine(oldArchive, "a.pdf"), "a");
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(oldArchive, "sub")).FullName, "b.pdf"), "b");
 
             var form = new FrmSignerUtilities();
             form.Show();
             Dialogs.Field<TextBox>(form, "txtSignerSetLocalArchived").Tag = newArchive;
             List<string> moved = Dialogs.Capture(() => Dialogs.Raise(form, "btnSignerUtilitiesSave_Click"));
-            Assert.Empty(Directory.GetFiles(oldArchive));
+            Assert.Empty(Directory.GetFiles(oldArchive, "*", SearchOption.AllDirectories));
             var again = new FrmSignerUtilities();
             again.Show();
             List<string> stayed = Dialogs.Capture(() => Dialogs.Raise(again, "btnSignerUtilitiesSave_Click"));
 
             Assert.Empty(moved.Concat(stayed));
-            Assert.Equal(new[] { Path.Combine(newArchive, "a.pdf") }, Directory.GetFiles(newArchive));
+            Assert.Equal(new[] { Path.Combine(newArchive, "a.pdf"), Path.Combine(newArchive, "sub", "b.pdf") }, Directory.GetFiles(newArchive, "*", SearchOption.AllDirectories).OrderBy(path => path));
         }
 
         [Fact]

@@ -157,6 +157,13 @@ namespace BriviRia.Tests
                 // Signing again retries only the failed file.
                 Dialogs.Capture(() => Dialogs.Raise(multiple, "btnSignerMultipleDocumentSign_Click"), () => failedCount.Text == "2", answer: EnterPassword);
                 Assert.Equal("2", signedCount.Text);
+                // Each batch's alert slides in to the right edge, in a place of its own.
+                int edge = Screen.PrimaryScreen.WorkingArea.Width - 5;
+                Dialogs.Capture(() => { }, () => Application.OpenForms.OfType<CustomAlertBox>().All(alert => alert.Right == edge));
+                List<CustomAlertBox> shown = Application.OpenForms.OfType<CustomAlertBox>().ToList();
+                Assert.NotEmpty(shown);
+                Assert.All(shown, alert => Assert.Equal(edge, alert.Right));
+                Assert.Equal(shown.Count, shown.Select(alert => alert.Top).Distinct().Count());
 
                 int failed = Row(grid, "c.pdf"), first = Row(grid, "a.pdf");
                 string viewed = RecordViewer(folder);
