@@ -158,8 +158,9 @@ namespace BriviRia
                         // The target is built by text replacement on the full path. For example,
                         // source C:\app\archive and destination D:\arc turn
                         // C:\app\archive\sub\a.pdf into D:\arc\sub\a.pdf, and D:\arc\sub is created.
-                        Directory.CreateDirectory(Path.GetDirectoryName(file.Replace(SourceDirectory, DestinationDirectory)));
-                        File.Move(file,file.Replace(SourceDirectory, DestinationDirectory));
+                        string target = file.Replace(SourceDirectory, DestinationDirectory);
+                        Directory.CreateDirectory(Path.GetDirectoryName(target));
+                        File.Move(file, target);
                     }
                 }
             }
